@@ -50,6 +50,12 @@ public partial class Changes : MonoBehaviour {
             Application.Quit();
 	}
 	
+	// Minutes:seconds, e.g. 75.4 s gives 1:15.
+	private string SecondsToMS(float seconds){
+		int whole = (int)seconds;
+		return (whole / 60) + ":" + (whole % 60).ToString ("00");
+	}
+	
 	
 	
 	public IEnumerator WaitAudio(int inDex){
