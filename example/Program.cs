@@ -24,7 +24,8 @@ public static class Program
 				float seconds;
 				if (words.Length == 0)
 					continue;
-				Console.WriteLine("> " + line);
+				if (Console.IsInputRedirected)
+					Console.WriteLine("> " + line);
 				if (words.Length == 2 && words[0] == "wait" && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out seconds))
 					scene.Wait(seconds);
 				else if (line.Trim() == "escape")
