@@ -668,10 +668,6 @@ public partial class Changes : MonoBehaviour
 	}
 
 
-	/// <summary>
-	/// Unlike the other handlers, this one neither resets nor highlights any button, so the
-	/// previously chosen button stays black while chapter 774 is shown.
-	/// </summary>
 	public void B_774()
 	{
 		
@@ -680,5 +676,10 @@ public partial class Changes : MonoBehaviour
 		Imagess.verticalNormalizedPosition =  1f ;
 		txtCH.text=asset[774].text;
 		StartCoroutine(WaitAudio(774));
+		for(int i=0;i<investButton.Length;i++)
+		{
+			investButton[i].GetComponent<Image>().color = Color.white;
+		}
+		investButton[774].GetComponent<Image>().color = Color.black;
 	}
 }

@@ -28,6 +28,9 @@ public partial class Changes : MonoBehaviour
         // without waiting for the clip.
         StartCoroutine(WaitAudio(775));
 
+        for (int x = 0; x < investButton.Length; x++)
+        { investButton[x].GetComponent<Image>().color = Color.white; }
+        investButton[775].GetComponent<Image>().color = Color.black;
     }
     /// <summary>
     /// Button handler for chapter 776. It shows the text, scrolls to the top, starts the audio and

@@ -74,6 +74,18 @@ public partial class Changes : MonoBehaviour {
             source.time = 0;
 		}
 	}
+	
+	public void A_PlayAudio(){
+		source.Play();
+		PlayAudio.SetActive (false);
+		PauseAudio.SetActive (true);
+	}
+	
+	public void A_PauseAudio(){
+		source.Pause();
+		PauseAudio.SetActive (false);
+		PlayAudio.SetActive (true);
+	}
 
 	
 	IEnumerator Start () { 

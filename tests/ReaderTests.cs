@@ -44,6 +44,42 @@ public class ReaderTests : ReaderTest
 	}
 
 	[Fact]
+	public void OneChapterButtonStaysBlackThrough773To775()
+	{
+		Open("B_773");
+		Open("B_774");
+		Assert.Equal(new[] { 774 }, BlackButtons());
+		Open("B_775");
+		Assert.Equal(new[] { 775 }, BlackButtons());
+	}
+
+	[Fact]
+	public void PlayAndPauseMoveAndHoldTheAudioPosition()
+	{
+		Open("B_2");
+		Open("A_PlayAudio");
+		scene.Wait(30);
+		Assert.Equal("0:30", reader.countText.text);
+		Assert.Equal("2:00", reader.countLeng.text);
+		Assert.Equal(0.25, reader.slider.value, 2);
+		Assert.True(reader.PauseAudio.activeSelf);
+		Assert.False(reader.PlayAudio.activeSelf);
+
+		Open("A_PauseAudio");
+		scene.Wait(10);
+		Assert.Equal("0:30", reader.countText.text);
+		Assert.True(reader.PlayAudio.activeSelf);
+		Assert.False(reader.PauseAudio.activeSelf);
+
+		Open("A_PlayAudio");
+		Open("B_5");
+		scene.Wait(2);
+		Assert.Equal("0:00", reader.countText.text);
+		Assert.True(reader.PlayAudio.activeSelf);
+		Assert.False(reader.PauseAudio.activeSelf);
+	}
+
+	[Fact]
 	public void BookOpensItsFirstChapterWithItsScrollerAndTheBookView()
 	{
 		Open("E66_Revelation");
