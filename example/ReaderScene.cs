@@ -36,7 +36,7 @@ public class ReaderScene : IDisposable
 		reader.investButton = Enumerable.Range(0, Chapters).Select(i => WithImage(Add<Button>())).ToArray();
 		reader.scrollSnap = Objects(Books);
 		reader.Menubible = Objects(2);
-		reader.ObjectAllOldNew = new[] { WithImage(Add<Image>()).gameObject };
+		reader.ObjectAllOldNew = new[] { Add<Image>().gameObject };
 		reader.ColorButtonMenu = new[] { WithImage(Add<Button>()) };
 		reader.ArrayChangeColor = Objects(2);
 		reader.txtCH = Add<Text>();
@@ -77,11 +77,10 @@ public class ReaderScene : IDisposable
 		return made;
 	}
 
-	static T WithImage<T>(T component) where T : Component
+	static Button WithImage(Button button)
 	{
-		if (component.GetComponent<Image>() == null)
-			component.gameObject.AddComponent<Image>();
-		return component;
+		button.gameObject.AddComponent<Image>();
+		return button;
 	}
 
 	/// <summary>Calls the public handler of that name on the script that has it, as a click does.</summary>
