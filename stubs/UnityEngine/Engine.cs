@@ -19,6 +19,7 @@ namespace UnityEngine
 					Destroy(component);
 			if (obj is Component live)
 				Application.components.Remove(live);
+			Application.unstarted.Remove(obj as MonoBehaviour);
 			Application.coroutines.RemoveAll(c => c.owner == obj);
 		}
 	}
