@@ -121,24 +121,28 @@ public class ReaderScene : IDisposable
 	public string Screen()
 	{
 		return "text: " + reader.txtCH.text.Split('\n')[0] + "\n"
-			+ "black chapter buttons: " + Which(reader.investButton.Select(b => b.GetComponent<Image>().color.Equals(Color.black))) + "\n"
-			+ "shown: Menubible " + Shown(reader.Menubible) + ", scrollSnap " + Shown(reader.scrollSnap)
-			+ ", ArrayChangeColor " + Shown(reader.ArrayChangeColor) + ", ControlBible panel " + Shown(bible.menuBible) + "\n"
+			+ "black chapter buttons: " + List(BlackButtons(), Chapters) + "\n"
+			+ "shown: Menubible " + List(Shown(reader.Menubible), 2) + ", scrollSnap " + List(Shown(reader.scrollSnap), Books)
+			+ ", ArrayChangeColor " + List(Shown(reader.ArrayChangeColor), 2) + ", ControlBible panel " + List(Shown(bible.menuBible), 3) + "\n"
 			+ "colours: text " + Rgb(reader.ChangeTextColor.color) + ", background " + Rgb(reader.ChangeColorImage.color)
 			+ "; AudioText " + (scrollEvents.AudioText.activeSelf ? "shown" : "hidden") + "\n"
 			+ "audio: " + reader.countText.text + " / " + reader.countLeng.text + ", slider " + reader.slider.value.ToString("0.00")
 			+ ", " + (reader.PlayAudio.activeSelf ? "Play" : "") + (reader.PauseAudio.activeSelf ? "Pause" : "") + " offered";
 	}
 
-	static string Shown(GameObject[] panels)
+	public int[] BlackButtons()
 	{
-		return Which(panels.Select(p => p.activeSelf));
+		return Enumerable.Range(0, Chapters).Where(i => reader.investButton[i].GetComponent<Image>().color.Equals(Color.black)).ToArray();
 	}
 
-	static string Which(IEnumerable<bool> flags)
+	public static int[] Shown(GameObject[] objects)
 	{
-		int[] on = flags.Select((flag, i) => flag ? i : -1).Where(i => i >= 0).ToArray();
-		return on.Length == 0 ? "none" : on.Length == flags.Count() ? "all" : string.Join(",", on);
+		return Enumerable.Range(0, objects.Length).Where(i => objects[i].activeSelf).ToArray();
+	}
+
+	static string List(int[] on, int count)
+	{
+		return on.Length == 0 ? "none" : on.Length == count ? "all" : string.Join(",", on);
 	}
 
 	static string Rgb(Color32 c)

@@ -6,11 +6,11 @@ public class PanelTests : ReaderTest
 	[Fact]
 	public void BookMenuShowsOnePanel()
 	{
-		Assert.Equal(new[] { 0 }, Shown(scene.bible.menuBible));
+		Assert.Equal(new[] { 0 }, ReaderScene.Shown(scene.bible.menuBible));
 		Open("E02_Exodus");
-		Assert.Equal(new[] { 2 }, Shown(scene.bible.menuBible));
+		Assert.Equal(new[] { 2 }, ReaderScene.Shown(scene.bible.menuBible));
 		Open("EH_Home");
-		Assert.Equal(new[] { 0 }, Shown(scene.bible.menuBible));
+		Assert.Equal(new[] { 0 }, ReaderScene.Shown(scene.bible.menuBible));
 	}
 
 	[Fact]

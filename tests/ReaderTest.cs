@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -57,16 +56,6 @@ public abstract class ReaderTest : IDisposable
 	{
 		scene.Click(handler);
 		scene.Settle();
-	}
-
-	protected static int[] Shown(GameObject[] objects)
-	{
-		return Enumerable.Range(0, objects.Length).Where(i => objects[i].activeSelf).ToArray();
-	}
-
-	protected int[] BlackButtons()
-	{
-		return Enumerable.Range(0, reader.investButton.Length).Where(i => reader.investButton[i].GetComponent<Image>().color.Equals(Color.black)).ToArray();
 	}
 
 	public void Dispose()

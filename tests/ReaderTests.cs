@@ -17,8 +17,8 @@ public class ReaderTests : ReaderTest
 		Assert.Equal(Color.black, reader.ColorButtonMenu[0].GetComponent<Image>().color);
 		Assert.Equal(new Color32(8, 9, 26, 255), (Color32)reader.ChangeTextColor.color);
 		Assert.Equal(Color.white, reader.ChangeColorImage.color);
-		Assert.Equal(new[] { 1 }, Shown(reader.ArrayChangeColor));
-		Assert.Equal(new[] { 0 }, Shown(reader.Menubible));
+		Assert.Equal(new[] { 1 }, ReaderScene.Shown(reader.ArrayChangeColor));
+		Assert.Equal(new[] { 0 }, ReaderScene.Shown(reader.Menubible));
 		Assert.Equal("0:03", reader.countLeng.text);
 	}
 
@@ -29,12 +29,12 @@ public class ReaderTests : ReaderTest
 		Open("B_5");
 		Assert.Equal("chapter 5\nverse 1", reader.txtCH.text);
 		Assert.Equal(1, reader.Imagess.verticalNormalizedPosition);
-		Assert.Equal(new[] { 5 }, BlackButtons());
+		Assert.Equal(new[] { 5 }, scene.BlackButtons());
 		Assert.Equal("0:07", reader.countLeng.text);
 
 		Open("B_1089");
 		Assert.Equal("chapter 1089\nverse 1", reader.txtCH.text);
-		Assert.Equal(new[] { 1089 }, BlackButtons());
+		Assert.Equal(new[] { 1089 }, scene.BlackButtons());
 		Assert.Equal("0:04", reader.countLeng.text);
 
 		// No text file: the reader is left blank, and the audio still loads.
@@ -48,9 +48,9 @@ public class ReaderTests : ReaderTest
 	{
 		Open("B_773");
 		Open("B_774");
-		Assert.Equal(new[] { 774 }, BlackButtons());
+		Assert.Equal(new[] { 774 }, scene.BlackButtons());
 		Open("B_775");
-		Assert.Equal(new[] { 775 }, BlackButtons());
+		Assert.Equal(new[] { 775 }, scene.BlackButtons());
 	}
 
 	[Fact]
@@ -85,12 +85,12 @@ public class ReaderTests : ReaderTest
 		Open("E66_Revelation");
 		Assert.Equal("chapter 1119\nverse 1", reader.txtCH.text);
 		Assert.Equal("0:09", reader.countLeng.text);
-		Assert.Equal(new[] { 65 }, Shown(reader.scrollSnap));
-		Assert.Equal(new[] { 1 }, Shown(reader.Menubible));
+		Assert.Equal(new[] { 65 }, ReaderScene.Shown(reader.scrollSnap));
+		Assert.Equal(new[] { 1 }, ReaderScene.Shown(reader.Menubible));
 
 		Open("E54_1Timothy");
 		Assert.Equal("54_1Timothy", SceneManager.GetActiveScene().name);
-		Assert.Equal(new[] { 53 }, Shown(reader.scrollSnap));
+		Assert.Equal(new[] { 53 }, ReaderScene.Shown(reader.scrollSnap));
 	}
 
 	[Fact]
@@ -119,12 +119,12 @@ public class ReaderTests : ReaderTest
 		Open("A_changeDay");
 		Assert.Equal(new Color32(188, 188, 188, 255), (Color32)reader.ChangeTextColor.color);
 		Assert.Equal(new Color32(0, 14, 24, 255), (Color32)reader.ChangeColorImage.color);
-		Assert.Equal(new[] { 0 }, Shown(reader.ArrayChangeColor));
+		Assert.Equal(new[] { 0 }, ReaderScene.Shown(reader.ArrayChangeColor));
 
 		Open("A_changeNight");
 		Assert.Equal(new Color32(8, 9, 26, 255), (Color32)reader.ChangeTextColor.color);
 		Assert.Equal(Color.white, reader.ChangeColorImage.color);
-		Assert.Equal(new[] { 1 }, Shown(reader.ArrayChangeColor));
+		Assert.Equal(new[] { 1 }, ReaderScene.Shown(reader.ArrayChangeColor));
 	}
 
 	[Fact]
