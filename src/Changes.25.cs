@@ -722,20 +722,11 @@ public partial class Changes : MonoBehaviour
     	for (int i = 0; i < scrollSnap.Length; i++) {
 			scrollSnap[i].SetActive (false);
 		}
-		// 1 Timothy still sets up its scroller and panels like the other books, even though a
-		// scene load follows.
 		scrollSnap [53].SetActive (true);
 
 		for (int i = 0; i < Menubible.Length; i++) Menubible[i].SetActive (false);
 		intBible = 0;
-		// The panel reset happens before the scene load, so an object kept across the load already
-		// shows the book view.
 		Menubible [1].SetActive (true);
-    	// Of all the handlers, only this one loads a scene. In single mode the load finishes at
-    	// the end of the frame, so the text, panels and coroutine above are still set first. If
-    	// this object is destroyed by the load, the WaitAudio coroutine it started stops with it,
-    	// and the panel states set above are lost.
-    	SceneManager.LoadScene ("54_1Timothy");
     }
     public void E55_2Timothy(){
 		Time.timeScale = 1;

@@ -41,10 +41,12 @@ public partial class Changes : MonoBehaviour {
 		investButton [currentCharacterScene].GetComponent<Image> ().color = Color.black;
 		ObjectAllOldNew [intAllOldNew].GetComponent<Image> ().color = Color.black;
 
-		// Fraction played, e.g. 30 s into a 120 s clip gives 0.25.
-		slider.value = source.time / source.clip.length;
-		countText.text = SecondsToMS(source.time);
-		countLeng.text = SecondsToMS(source.clip.length);
+		// Fraction played, e.g. 30 s into a 120 s clip gives 0.25; there is no clip before the first download ends or after a failed one.
+		if (source.clip != null) {
+			slider.value = source.time / source.clip.length;
+			countText.text = SecondsToMS(source.time);
+			countLeng.text = SecondsToMS(source.clip.length);
+		}
 		
         if (Input.GetKey(KeyCode.Escape))
             Application.Quit();
@@ -69,7 +71,9 @@ public partial class Changes : MonoBehaviour {
 			//To stop the previous sound
 			source.Stop();
         	yield return www;
-            source.clip = www.GetAudioClip();
+            // A failed download gives no clip, so play is not offered.
+            source.clip = www.error == null ? www.GetAudioClip() : null;
+            PlayAudio.SetActive (source.clip != null);
             // The new clip starts from the beginning; nothing here starts playback.
             source.time = 0;
 		}
@@ -119,7 +123,8 @@ public partial class Changes : MonoBehaviour {
         using (var www = new WWW("http://audio.example/" + url))
         {
             yield return www;
-            source.clip = www.GetAudioClip();
+            source.clip = www.error == null ? www.GetAudioClip() : null;
+            PlayAudio.SetActive (source.clip != null);
         };
     }
     private void _ShowInterstitial()

@@ -27,13 +27,13 @@ public abstract class ReaderTest : IDisposable
 		scene.Settle();
 	}
 
-	/// <summary>Texts for chapters 0, 1, 5, 1089 and 1119; WAVs for chapters 0, 2, 5, 7, 1089 and 1119.</summary>
+	/// <summary>Texts for chapters 0, 1, 5, 1089 and 1119; WAVs for chapters 0, 2, 5, 7, 113, 1089 and 1119.</summary>
 	static string Prepare()
 	{
 		string folder = Directory.CreateTempSubdirectory().FullName;
 		foreach (int chapter in new[] { 0, 1, 5, 1089, 1119 })
 			File.WriteAllText(Path.Combine(folder, chapter + ".txt"), "chapter " + chapter + "\nverse 1");
-		foreach ((int chapter, int seconds) in new[] { (0, 3), (2, 120), (5, 7), (7, 8), (1089, 4), (1119, 9) })
+		foreach ((int chapter, int seconds) in new[] { (0, 3), (2, 120), (5, 7), (7, 8), (113, 6), (1089, 4), (1119, 9) })
 		{
 			// 8-bit mono at 100 Hz keeps even two minutes small.
 			using BinaryWriter wav = new BinaryWriter(File.Create(Path.Combine(folder, chapter + ".wav")));

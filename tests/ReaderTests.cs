@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
@@ -12,6 +11,7 @@ public class ReaderTests : ReaderTest
 	{
 		Assert.Contains("ad: interstitial loaded", Output);
 		Assert.Contains("ad: banner created", Output);
+		Assert.DoesNotContain("Exception", Output);
 		Assert.True(reader.PlayAudio.activeSelf);
 		Assert.False(reader.PauseAudio.activeSelf);
 		Assert.Equal(Color.black, reader.ColorButtonMenu[0].GetComponent<Image>().color);
@@ -88,9 +88,11 @@ public class ReaderTests : ReaderTest
 		Assert.Equal(new[] { 65 }, ReaderScene.Shown(reader.scrollSnap));
 		Assert.Equal(new[] { 1 }, ReaderScene.Shown(reader.Menubible));
 
+		// 1 Timothy keeps the reader's scene, so its audio loads like any other book's.
 		Open("E54_1Timothy");
-		Assert.Equal("54_1Timothy", SceneManager.GetActiveScene().name);
+		Assert.Equal("0:06", reader.countLeng.text);
 		Assert.Equal(new[] { 53 }, ReaderScene.Shown(reader.scrollSnap));
+		Assert.Equal(new[] { 1 }, ReaderScene.Shown(reader.Menubible));
 	}
 
 	[Fact]

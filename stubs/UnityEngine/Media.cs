@@ -78,6 +78,9 @@ namespace UnityEngine
 		readonly string status;
 		readonly byte[] bytes = new byte[0];
 
+		/// <summary>Null when the GET succeeded; else its status, e.g. "404 Not Found", or why it failed.</summary>
+		public readonly string error;
+
 		/// <summary>The GET finishes here, so a yield on it holds a coroutine no longer than its frame.</summary>
 		public WWW(string url)
 		{
@@ -87,10 +90,11 @@ namespace UnityEngine
 				HttpResponseMessage response = client.GetAsync(url).GetAwaiter().GetResult();
 				status = (int)response.StatusCode + " " + response.ReasonPhrase;
 				bytes = response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult();
+				error = response.IsSuccessStatusCode ? null : status;
 			}
 			catch (HttpRequestException e)
 			{
-				status = e.Message;
+				status = error = e.Message;
 			}
 		}
 
