@@ -127,8 +127,7 @@ public class ReaderScene : IDisposable
 			+ "colours: text " + Rgb(reader.ChangeTextColor.color) + ", background " + Rgb(reader.ChangeColorImage.color)
 			+ "; AudioText " + (scrollEvents.AudioText.activeSelf ? "shown" : "hidden") + "\n"
 			+ "audio: " + reader.countText.text + " / " + reader.countLeng.text + ", slider " + reader.slider.value.ToString("0.00")
-			+ ", " + (reader.PlayAudio.activeSelf ? "Play" : "") + (reader.PauseAudio.activeSelf ? "Pause" : "")
-			+ (reader.PlayAudio.activeSelf || reader.PauseAudio.activeSelf ? " offered" : "no Play or Pause");
+			+ ", " + (reader.PlayAudio.activeSelf ? "Play offered" : reader.PauseAudio.activeSelf ? "Pause offered" : "no Play or Pause");
 	}
 
 	public int[] BlackButtons()

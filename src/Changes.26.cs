@@ -41,7 +41,8 @@ public partial class Changes : MonoBehaviour {
 		investButton [currentCharacterScene].GetComponent<Image> ().color = Color.black;
 		ObjectAllOldNew [intAllOldNew].GetComponent<Image> ().color = Color.black;
 
-		// Fraction played, e.g. 30 s into a 120 s clip gives 0.25; there is no clip before the first download ends or after a failed one.
+		// Fraction played, e.g. 30 s into a 120 s clip gives 0.25. There is no clip before the
+		// first download ends, or after a failed one.
 		if (source.clip != null) {
 			slider.value = source.time / source.clip.length;
 			countText.text = SecondsToMS(source.time);
