@@ -1,7 +1,7 @@
 // Replacement for the audio server at http://audio.example/ that Changes fetches each chapter's
-// audio from (Changes.26.cs), which can't be had here. It serves the files of one folder on
-// 127.0.0.1:PORT: a request for http://audio.example/NAME reaches it as a proxy request (runs
-// point http_proxy at it) and is answered with the file NAME from the folder, or 404.
+// audio from (Changes.AudioAdsAndColors.cs), which can't be had here. It serves the files of one
+// folder on 127.0.0.1:PORT: a request for http://audio.example/NAME reaches it as a proxy request
+// (runs point http_proxy at it) and is answered with the file NAME from the folder, or 404.
 //   dotnet run --project stubs/AudioServer -- FOLDER PORT
 using System;
 using System.IO;
