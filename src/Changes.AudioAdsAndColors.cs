@@ -61,12 +61,12 @@ public partial class Changes : MonoBehaviour {
 	
 	
 	
-	public IEnumerator WaitAudio(int inDex){
+	public IEnumerator WaitAudio(int index){
 		// The old clip is stopped, so play is offered instead of pause.
 		PauseAudio.SetActive (false);
 		PlayAudio.SetActive (true);
 		
-		url = urlText[inDex];
+		url = urlText[index];
 		using (var www = new WWW("http://audio.example/"+url))
 		{
 			//To stop the previous sound
